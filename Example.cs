@@ -1,0 +1,2 @@
+#:project src/DesktopBackupManager/CommonResource
+System.Console.WriteLine(CommonResource.Utils.WmiExtensions.HexId);
