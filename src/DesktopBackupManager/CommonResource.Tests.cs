@@ -1,6 +1,7 @@
 #:package xunit.v3@3.2.2
 #:project CommonResource
 using CommonResource.Utils;
+using Xunit;
 
 namespace CommonResource.Tests
 {
